@@ -36,7 +36,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job1_ReadsJoint2DProperties()
+        public void ReadsJoint2DProperties()
         {
             AssertGettersRead(
                 (SpringJoint2D_Get_Custom_PropDistance, "SpringJoint2D.Distance"),
@@ -69,7 +69,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job2_WritesJoint2DProperties()
+        public void WritesJoint2DProperties()
         {
             AssertSettersWrite(
                 (Joint2D_Set_Custom_PropBreakForce, "Joint2D.BreakForce"),
@@ -93,7 +93,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job3_ReadsEffector2DProperties()
+        public void ReadsEffector2DProperties()
         {
             AssertGettersRead(
                 (AreaEffector2D_Get_Custom_PropForceAngle, "AreaEffector2D.ForceAngle"),
@@ -122,7 +122,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job4_WritesEffector2DProperties()
+        public void WritesEffector2DProperties()
         {
             AssertSettersWrite(
                 (AreaEffector2D_Set_Custom_PropForceAngle, "AreaEffector2D.ForceAngle"),
@@ -145,7 +145,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job5_MovesRigidbody2D()
+        public void MovesRigidbody2D()
         {
             var body = AssertSettersWrite(
                 (Rigidbody2D_Set_Custom_PropRotation, "Rigidbody2D.Rotation"),
@@ -160,7 +160,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job6_ShapesCollider2D()
+        public void ShapesCollider2D()
         {
             AssertSettersWrite(
                 (CircleCollider2D_Set_Custom_PropRadius, "CircleCollider2D.Radius"),
@@ -171,7 +171,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job7_ReadsAndWritesPhysicsMaterial2DAndConstantForce2D()
+        public void ReadsAndWritesPhysicsMaterial2DAndConstantForce2D()
         {
             AssertSettersWrite(
                 (PhysicsMaterial2D_Set_Custom_PropBounciness, "PhysicsMaterial2D.Bounciness"),
@@ -184,7 +184,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job8_WritesCharacterController()
+        public void WritesCharacterController()
         {
             AssertSettersWrite(
                 (CharacterController_Set_Custom_PropStepOffset, "CharacterController.StepOffset"),
@@ -193,13 +193,13 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job9_ReadsWheelColliderRadius()
+        public void ReadsWheelColliderRadius()
         {
             AssertGettersRead((WheelCollider_Get_Custom_PropRadius, "WheelCollider.Radius"));
         }
 
         [Fact]
-        public void Job10_EngineErrorsComeBackFromTheProxyMethod()
+        public void EngineErrorsComeBackFromTheProxyMethod()
         {
             // A null object reaches native code as a zero pointer, whose error is thrown here.
             var getterError = Assert.Throws<NullReferenceException>(() => SpringJoint2D_Get_Custom_PropDistance(null));

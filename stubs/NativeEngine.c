@@ -60,15 +60,15 @@ void NativeEngine_SetProperty(object *self, const char *name, float value)
     *find(self, name) = value;
 }
 
-static float get(object *self, const char *name, const char *null_message, int64_t *exception)
+static float get(object *self, const char *name, const char *null_message, int64_t *exception_handle)
 {
-    *exception = self ? 0 : new_null_reference_exception(null_message);
+    *exception_handle = self ? 0 : new_null_reference_exception(null_message);
     return self ? *find(self, name) : 0;
 }
 
-static void set(object *self, const char *name, float value, const char *null_message, int64_t *exception)
+static void set(object *self, const char *name, float value, const char *null_message, int64_t *exception_handle)
 {
-    *exception = self ? 0 : new_null_reference_exception(null_message);
+    *exception_handle = self ? 0 : new_null_reference_exception(null_message);
     if (self)
     {
         *find(self, name) = value;
@@ -77,11 +77,11 @@ static void set(object *self, const char *name, float value, const char *null_me
 
 #define NULL_MESSAGE(export) #export " was called with a null object"
 #define GET(component, prop) \
-    float component##_Get_Custom_Prop##prop(object *self, int64_t *exception) \
-    { return get(self, #component "." #prop, NULL_MESSAGE(component##_Get_Custom_Prop##prop), exception); }
+    float component##_Get_Custom_Prop##prop(object *self, int64_t *exception_handle) \
+    { return get(self, #component "." #prop, NULL_MESSAGE(component##_Get_Custom_Prop##prop), exception_handle); }
 #define SET(component, prop) \
-    void component##_Set_Custom_Prop##prop(object *self, float value, int64_t *exception) \
-    { set(self, #component "." #prop, value, NULL_MESSAGE(component##_Set_Custom_Prop##prop), exception); }
+    void component##_Set_Custom_Prop##prop(object *self, float value, int64_t *exception_handle) \
+    { set(self, #component "." #prop, value, NULL_MESSAGE(component##_Set_Custom_Prop##prop), exception_handle); }
 
 GET(SpringJoint2D, Distance)
 GET(SpringJoint2D, DampingRatio)
@@ -192,7 +192,7 @@ SET(PointEffector2D, Drag)
 SET(PointEffector2D, AngularDrag)
 
 /* MoveRotation takes no physics step here: the body is at the angle at once. */
-void Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation(object *self, float angle, int64_t *exception)
+void Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation(object *self, float angle, int64_t *exception_handle)
 {
-    set(self, "Rigidbody2D.Rotation", angle, NULL_MESSAGE(Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation), exception);
+    set(self, "Rigidbody2D.Rotation", angle, NULL_MESSAGE(Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation), exception_handle);
 }
